@@ -1,0 +1,3 @@
+public class BaseUC : System.Web.UI.UserControl
+{
+}

@@ -1,0 +1,6 @@
+namespace FTWebControl
+{
+    public class FTWebLabel : System.Web.UI.WebControls.Label
+    {
+    }
+}
