@@ -1,0 +1,1 @@
+CREATE TABLE ManagerOCDiff (sUserCode TEXT, sClo2 TEXT);
