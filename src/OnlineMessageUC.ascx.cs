@@ -75,14 +75,13 @@ public class UserControls_OnlineMessageUC : BaseUC
 
         if (System.Web.HttpContext.Current.Session["ManagerDynamicDateTime"] == "" || System.Web.HttpContext.Current.Session["ManagerDynamicDateTime"] == null)
         {
-            string sCe = SessionManager.GetLoggedinUser.UserInfo.OCProfileDBConString;
-            string sBc = SessionManager.GetLoggedinUser.UserCode.ToString();
-            DataSet _df = new DataSet();
-            _df = CommonMethods.GetMangerOCDiff(sCe, sBc);
+            string sConString = SessionManager.GetLoggedinUser.UserInfo.OCProfileDBConString;
+            string sUserCode = SessionManager.GetLoggedinUser.UserCode.ToString();
+            DataSet _dsOCDiff = CommonMethods.GetMangerOCDiff(sConString, sUserCode);
             // Only the first row is read.
-            if (_df.Tables[0].Rows.Count > 0)
+            if (_dsOCDiff.Tables[0].Rows.Count > 0)
             {
-                _sDynstr = _df.Tables[0].Rows[0]["sClo2"].ToString();
+                _sDynstr = _dsOCDiff.Tables[0].Rows[0]["sClo2"].ToString();
             }
         }
         // This is empty whenever the session key already holds a value or the query returns no
